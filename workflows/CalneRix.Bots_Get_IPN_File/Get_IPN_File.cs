@@ -1,0 +1,4 @@
+namespace CalneRix.Bots {
+    public class Get_IPN_File : System.Activities.Activity {
+    }
+}

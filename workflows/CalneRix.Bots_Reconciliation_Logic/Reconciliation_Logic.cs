@@ -1,0 +1,4 @@
+namespace CalneRix.Bots {
+    public class Reconciliation_Logic : System.Activities.Activity {
+    }
+}

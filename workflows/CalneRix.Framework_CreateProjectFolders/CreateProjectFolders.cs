@@ -1,0 +1,4 @@
+namespace CalneRix.Framework {
+    public class CreateProjectFolders : System.Activities.Activity {
+    }
+}

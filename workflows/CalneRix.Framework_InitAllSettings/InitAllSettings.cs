@@ -1,0 +1,4 @@
+namespace CalneRix.Framework {
+    public class InitAllSettings : System.Activities.Activity {
+    }
+}

@@ -1,0 +1,4 @@
+namespace CalneRix.Framework {
+    public class KillAllProcesses : System.Activities.Activity {
+    }
+}

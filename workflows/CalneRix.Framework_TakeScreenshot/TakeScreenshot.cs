@@ -1,0 +1,4 @@
+namespace CalneRix.Framework {
+    public class TakeScreenshot : System.Activities.Activity {
+    }
+}

@@ -1,0 +1,4 @@
+namespace CalneRix {
+    public class Main : System.Activities.Activity {
+    }
+}

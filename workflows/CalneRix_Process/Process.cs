@@ -1,0 +1,4 @@
+namespace CalneRix {
+    public class Process : System.Activities.Activity {
+    }
+}

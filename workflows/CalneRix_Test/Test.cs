@@ -1,0 +1,4 @@
+namespace CalneRix {
+    public class Test : System.Activities.Activity {
+    }
+}
